@@ -521,7 +521,7 @@ namespace PanoramaUI
                 }
                 
                 // Bulk options are sent only when the box is ticked and a CSV path is present. An
-                // unticked box or an empty path leaves all four options out.
+                // unticked box or an empty path leaves all of them out.
                 if (checkBoxBulkProcess.Checked && textBoxMegPCSV.Text.Length>0)
                 {
                     Args += " -allgrids ";
@@ -536,6 +536,26 @@ namespace PanoramaUI
                     if (textBoxSiteTypes.Text.Length>0)
                     {
                         Args += " -SiteTypes " + QuoteArg(textBoxSiteTypes.Text);
+                    }
+                    if (textBoxBlobStoreURL.Text.Length > 0)
+                    {
+                        Args += " -BlobStoreURL " + QuoteArg(textBoxBlobStoreURL.Text);
+                    }
+                    if (textBoxViewGPSURL.Text.Length > 0)
+                    {
+                        Args += " -ViewGPSURL " + QuoteArg(textBoxViewGPSURL.Text);
+                    }
+                    if (textBoxViewImageURL.Text.Length > 0)
+                    {
+                        Args += " -ViewImageURL " + QuoteArg(textBoxViewImageURL.Text);
+                    }
+                    if (textBoxMegpURL.Text.Length > 0)
+                    {
+                        Args += " -MegpURL " + QuoteArg(textBoxMegpURL.Text);
+                    }
+                    if (textBoxStandStonesHost.Text.Length > 0)
+                    {
+                        Args += " -StandStonesHost " + QuoteArg(textBoxStandStonesHost.Text);
                     }
                     if(checkBoxDrawMonuments.Checked)
                     {
