@@ -991,8 +991,8 @@ namespace PanoramaUI
             // The preview and the log fill the width less a 3-pixel margin. The remaining height
             // is split one third to the image and two thirds to the log, with the log placed just
             // below the image.
-            pictureBoxProgress.Width = ClientRectangle.Width - pictureBoxProgress.ClientRectangle.X - 3;
-            textBoxProgress.Width = ClientRectangle.Width - textBoxProgress.ClientRectangle.X - 3;
+            pictureBoxProgress.Width = ClientRectangle.Width - pictureBoxProgress.Left - 3;
+            textBoxProgress.Width = ClientRectangle.Width - textBoxProgress.Left - 3;
             int imageHeight = ClientRectangle.Height - pictureBoxProgress.Top-3;
             pictureBoxProgress.Height = imageHeight / 3;
             textBoxProgress.Height = imageHeight * 2 / 3;
