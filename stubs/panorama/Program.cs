@@ -100,7 +100,7 @@ namespace Panorama
         static string Option(Dictionary<string, string> options, string name)
         {
             string value;
-            return options.TryGetValue(name, out value) ? value : "";
+            return options.TryGetValue(name, out value) && value != null ? value : "";
         }
 
         /// <summary>Reads six hex digits, RRGGBB, as an opaque colour; anything else is black.</summary>
