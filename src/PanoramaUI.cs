@@ -602,10 +602,12 @@ namespace PanoramaUI
                 theChild = new Process();
                 theChild.StartInfo.FileName = progname;
                 theChild.StartInfo.Arguments = Args;
-                // processOutput is replaced here, not appended, so text from an earlier run that
-                // the timer has not yet flushed is dropped. The command line itself is echoed to
-                // the log.
-                processOutput = "Running\r\n" + theChild.StartInfo.FileName + " " + theChild.StartInfo.Arguments + "\r\n";
+                // processOutput is appended to, so text from an earlier run that the timer has not
+                // yet flushed is kept. The command line itself is echoed to the log.
+                lock (outputLock)
+                {
+                    processOutput += "Running\r\n" + theChild.StartInfo.FileName + " " + theChild.StartInfo.Arguments + "\r\n";
+                }
                 theChild.StartInfo.RedirectStandardError = true;
                 theChild.StartInfo.RedirectStandardOutput = true;
                 theChild.StartInfo.UseShellExecute = false;
@@ -639,6 +641,11 @@ namespace PanoramaUI
             catch (Exception ex)
             {
                 string msg = ex.Message;
+                theChild = null;
+                lock (outputLock)
+                {
+                    processOutput += msg + "\r\n";
+                }
             }
         }
 
@@ -685,18 +692,21 @@ namespace PanoramaUI
                 if (theChild.HasExited)
                 {
                     int exitCode = theChild.ExitCode;
+                    theChild.Dispose();
                     // theChild is cleared before the final image is loaded, so a follow-on
                     // ProcessJob call below can start a new child.
                     theChild = null;
 
                     try
                     {
-                        // The old image is disposed before being replaced. Each loaded image keeps
-                        // its stream and file data alive until it is disposed.
-                        if (pictureBoxProgress.Image != null)
-                            pictureBoxProgress.Image.Dispose();
+                        // The old image is disposed once it has been replaced, so a failed load
+                        // leaves it shown. Each loaded image keeps its stream and file data alive
+                        // until it is disposed.
+                        System.Drawing.Image old = pictureBoxProgress.Image;
                         FileStream s = new FileStream(wipname, FileMode.Open, FileAccess.Read);
                         pictureBoxProgress.Image = System.Drawing.Image.FromStream(s);
+                        if (old != null)
+                            old.Dispose();
                         // The stream is closed straight after FromStream so that the file can be
                         // deleted below.
                         s.Close();
@@ -728,8 +738,7 @@ namespace PanoramaUI
                             // so the next tick tries again.
                             if (wipjpgDate != lMod)
                             {
-                                if (pictureBoxProgress.Image != null)
-                                    pictureBoxProgress.Image.Dispose();
+                                System.Drawing.Image old = pictureBoxProgress.Image;
                                 // FileShare.Read lets this open succeed even when another handle
                                 // has the file open for reading. It still fails, and is caught
                                 // below, while the renderer holds the file for writing.
@@ -738,6 +747,8 @@ namespace PanoramaUI
                                     try
                                     {
                                         pictureBoxProgress.Image = System.Drawing.Image.FromStream(s);
+                                        if (old != null)
+                                            old.Dispose();
                                         wipjpgDate = lMod;
                                     }
                                     catch (Exception ex)
@@ -956,7 +967,7 @@ namespace PanoramaUI
         private void PanoramaUI_FormClosing(object sender, FormClosingEventArgs e)
         {
 
-            if (theChild != null)
+            if (theChild != null && !theChild.HasExited)
             {
                 theChild.Kill();
             }

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -146,12 +147,33 @@ namespace PanoramaUI.Tests
             Assert.Contains("-out = [C:\\out\\]", Log);
             Assert.DoesNotContain("-BlobStoreURL", Log);
 
+            // A tick that cannot open the preview, held by another, keeps the last one shown.
             PictureBox preview = Find<PictureBox>("pictureBoxProgress");
+            ProgressBar bar = Find<ProgressBar>("progressBar");
+            int ticked = bar.Value;
+            using (new FileStream("wip_" + Process.GetCurrentProcess().Id + ".jpg", FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+            {
+                Assert.True(PumpUntil(() => bar.Value != ticked, 10), "no tick");
+            }
+            Assert.Equal(600, preview.Image.Width);
             AwaitRun(30);
             Assert.Contains("Progress 100%", Log);
             Color top = ((Bitmap)preview.Image).GetPixel(10, 10);
             Assert.InRange(top.B, 0xB0, 0xE0);
             Assert.InRange(top.R, 0x00, 0x30);
+        }
+
+        [Fact]
+        public void RunWithoutTheRendererLeavesTheFormWorking()
+        {
+            OpenForm();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", folder);
+            Find<Button>("buttonRun").PerformClick();
+            Environment.SetEnvironmentVariable("PATH", path);
+            Assert.True(PumpUntil(() => Log.Contains("Running"), 10), "no tick");
+            Start("buttonRun", "Progress");
+            Stop();
         }
 
         [Fact]
