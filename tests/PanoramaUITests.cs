@@ -36,13 +36,12 @@ namespace PanoramaUI.Tests
             Directory.Delete(folder, true);
         }
 
-        private Form OpenForm()
+        private void OpenForm()
         {
             CloseForm();
             form = new global::PanoramaUI.PanoramaUI();
             form.Show();
             Application.DoEvents();
-            return form;
         }
 
         private void CloseForm()
