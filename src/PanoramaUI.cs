@@ -123,9 +123,7 @@ namespace PanoramaUI
         /// </summary>
         private string getCol(Button but)
         {
-            int argb = but.BackColor.ToArgb();
-            string text = ((uint)(argb & 16777215)).ToString("X6");
-            return text;
+            return (but.BackColor.ToArgb() & 0xFFFFFF).ToString("X6");
         }
 
         /// <summary>
