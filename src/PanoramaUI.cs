@@ -382,19 +382,18 @@ namespace PanoramaUI
                         {
                             ages += ",";
                         }
-                        string ageStr = age.ToString();
                         // 3750 stays only when an entry ends in neither AD nor BC. Every entry
                         // added in the constructor has one of these suffixes.
                         int ageNumeric = 3750;
-                        if(ageStr.EndsWith("AD"))
+                        if(age.EndsWith("AD"))
                         {
                             // Ages are sent as years before 2000AD. 2000AD gives 0. A BC year adds
                             // 2000, so 1750BC gives 3750 and 8000BC gives 10000.
-                            ageNumeric = 2000 - Convert.ToInt32(ageStr.Replace("AD", ""));
+                            ageNumeric = 2000 - Convert.ToInt32(age.Replace("AD", ""));
                         }
-                        if (ageStr.EndsWith("BC"))
+                        if (age.EndsWith("BC"))
                         {
-                            ageNumeric = 2000 + Convert.ToInt32(ageStr.Replace("BC", ""));
+                            ageNumeric = 2000 + Convert.ToInt32(age.Replace("BC", ""));
                         }
                         ages += ageNumeric.ToString();
                     }
@@ -668,9 +667,8 @@ namespace PanoramaUI
                     theChild.Kill();
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string msg = ex.Message;
             }
         }
 
@@ -749,9 +747,8 @@ namespace PanoramaUI
                                             old.Dispose();
                                         wipjpgDate = lMod;
                                     }
-                                    catch (Exception ex)
+                                    catch (Exception)
                                     {
-                                        string msg = ex.Message;
                                         RunGC();
                                     }
                                     s.Close();
@@ -863,7 +860,6 @@ namespace PanoramaUI
                     {
                         if (reader.Value != null)
                         {
-                            string msg = reader.Path + " : " + reader.Value?.ToString() + " : " + reader.TokenType.ToString();
                             if (reader.TokenType == JsonToken.String)
                             {
                                 foreach (TabPage tp in tabControls.TabPages)
@@ -909,14 +905,11 @@ namespace PanoramaUI
                         string val = c.Text;
                         if (c is Button)
                         {
-                            Color col = ((Button)c).BackColor;
-                            int iCol = col.ToArgb();
-                            val = iCol.ToString();
+                            val = ((Button)c).BackColor.ToArgb().ToString();
                         }
                         if (c is CheckBox)
                         {
-                            bool isCheck = ((CheckBox)c).Checked;
-                            val = isCheck.ToString();
+                            val = ((CheckBox)c).Checked.ToString();
                         }
                         // Backslashes are escaped before quotes. Doing it the other way round
                         // would double the backslash just added for each quote.
@@ -938,14 +931,11 @@ namespace PanoramaUI
                                 string val = d.Text;
                                 if (d is Button)
                                 {
-                                    Color col = ((Button)d).BackColor;
-                                    int iCol = col.ToArgb();
-                                    val = iCol.ToString();
+                                    val = ((Button)d).BackColor.ToArgb().ToString();
                                 }
                                 if (d is CheckBox)
                                 {
-                                    bool isCheck = ((CheckBox)d).Checked;
-                                    val = isCheck.ToString();
+                                    val = ((CheckBox)d).Checked.ToString();
                                 }
                                 val = val.Replace("\\", "\\\\").Replace("\"", "\\\"");
                                 sw.Write("\"" + d.Name + "\": \"" + val + "\"");
